@@ -1,0 +1,46 @@
+using System.Web.UI;
+using Infragistics.WebUI.UltraWebNavigator;
+using Xunit;
+
+namespace Tests
+{
+	public class TreeClientSideEventsTests
+	{
+		[Fact]
+		public void ResetCopyFromAndCopyFromSerializable()
+		{
+			TreeClientSideEvents events = new TreeClientSideEvents();
+			Assert.Null( events.NodeClick );
+			events.Reset();
+			Assert.Equal( "", events.NodeClick );
+			Assert.Equal( "", events.ToString() );
+
+			TreeClientSideEvents source = new TreeClientSideEvents();
+			source.NodeExpand = "onExpand";
+			events.NodeClick = "onClick";
+			Assert.Same( source, events.CopyFromSerializable( source ) );
+			Assert.Equal( "onClick", events.NodeClick );
+			Assert.Equal( "onExpand", events.NodeExpand );
+
+			Assert.Same( source, events.CopyFrom( source ) );
+			Assert.Null( events.NodeClick );
+			Assert.Equal( "onExpand", events.NodeExpand );
+		}
+
+		[Fact]
+		public void HandlersComeBackThroughViewState()
+		{
+			TreeClientSideEvents events = new TreeClientSideEvents();
+			( ( IStateManager )events ).TrackViewState();
+			events.NodeClick = "onClick";
+			events.DragStart = "onDragStart";
+			object state = ( ( IStateManager )events ).SaveViewState();
+
+			TreeClientSideEvents loaded = new TreeClientSideEvents();
+			( ( IStateManager )loaded ).LoadViewState( state );
+			Assert.Equal( "onClick", loaded.NodeClick );
+			Assert.Equal( "onDragStart", loaded.DragStart );
+			Assert.Null( loaded.KeyUp );
+		}
+	}
+}
