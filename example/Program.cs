@@ -24,16 +24,18 @@ namespace Example
 
 			TreeClientSideEvents loaded = new TreeClientSideEvents();
 			( ( IStateManager )loaded ).LoadViewState( state );
+			PropertyDescriptorCollection properties = TypeDescriptor.GetProperties( loaded );
 			Console.WriteLine( "Handlers after postback:" );
-			foreach( PropertyDescriptor property in TypeDescriptor.GetProperties( loaded ) )
+			foreach( PropertyDescriptor property in properties )
 			{
-				if( property.GetValue( loaded ) != null )
-					Console.WriteLine( "  {0} = {1}", property.Name, property.GetValue( loaded ) );
+				object handler = property.GetValue( loaded );
+				if( handler != null )
+					Console.WriteLine( "  {0} = {1}", property.Name, handler );
 			}
 
 			Console.WriteLine( "Designer descriptions:" );
 			foreach( string name in new string[] { "NodeClick", "NodeExpand", "DragStart" } )
-				Console.WriteLine( "  {0}: {1}", name, TypeDescriptor.GetProperties( loaded )[name].Description );
+				Console.WriteLine( "  {0}: {1}", name, properties[name].Description );
 
 			SpacerImage spacer = new SpacerImage();
 			if( args.Length > 0 )
