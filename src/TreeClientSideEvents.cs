@@ -653,6 +653,13 @@ namespace Infragistics.WebUI.UltraWebNavigator
 			NodeCollapse="";
 			NodeExpand="";
 			DemandLoad="";
+			DragStart="";
+			Drag="";
+			Drop="";
+			DragEnd="";
+			DragEnter="";
+			DragLeave="";
+			DragOver="";
 		}
 
 		/// <summary>
@@ -682,6 +689,13 @@ namespace Infragistics.WebUI.UltraWebNavigator
 			NodeCollapse=passin.NodeCollapse;
 			NodeExpand=passin.NodeExpand;
 			DemandLoad=passin.DemandLoad;
+			DragStart=passin.DragStart;
+			Drag=passin.Drag;
+			Drop=passin.Drop;
+			DragEnd=passin.DragEnd;
+			DragEnter=passin.DragEnter;
+			DragLeave=passin.DragLeave;
+			DragOver=passin.DragOver;
 			// Returns the source object, not this instance, so chained calls continue on passin.
 			return passin;
 		}
@@ -728,6 +742,20 @@ namespace Infragistics.WebUI.UltraWebNavigator
 				NodeExpand = passin.NodeExpand;
 			if( passin.DemandLoad != null )
 				DemandLoad = passin.DemandLoad;
+			if( passin.DragStart != null )
+				DragStart = passin.DragStart;
+			if( passin.Drag != null )
+				Drag = passin.Drag;
+			if( passin.Drop != null )
+				Drop = passin.Drop;
+			if( passin.DragEnd != null )
+				DragEnd = passin.DragEnd;
+			if( passin.DragEnter != null )
+				DragEnter = passin.DragEnter;
+			if( passin.DragLeave != null )
+				DragLeave = passin.DragLeave;
+			if( passin.DragOver != null )
+				DragOver = passin.DragOver;
 			// Like CopyFrom, this returns the source object rather than this instance.
 			return passin;
 		}

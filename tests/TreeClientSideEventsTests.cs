@@ -11,19 +11,25 @@ namespace Tests
 		{
 			TreeClientSideEvents events = new TreeClientSideEvents();
 			Assert.Null( events.NodeClick );
+			events.DragOver = "onDragOver";
 			events.Reset();
 			Assert.Equal( "", events.NodeClick );
+			Assert.Equal( "", events.DragOver );
 			Assert.Equal( "", events.ToString() );
 
 			TreeClientSideEvents source = new TreeClientSideEvents();
 			source.NodeExpand = "onExpand";
+			source.DragStart = "onDragStart";
 			events.NodeClick = "onClick";
 			Assert.Same( source, events.CopyFromSerializable( source ) );
 			Assert.Equal( "onClick", events.NodeClick );
 			Assert.Equal( "onExpand", events.NodeExpand );
+			Assert.Equal( "onDragStart", events.DragStart );
+			Assert.Equal( "", events.DragOver );
 
 			Assert.Same( source, events.CopyFrom( source ) );
 			Assert.Null( events.NodeClick );
+			Assert.Null( events.DragOver );
 			Assert.Equal( "onExpand", events.NodeExpand );
 		}
 
