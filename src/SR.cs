@@ -55,13 +55,13 @@ namespace Infragistics.WebUI.UltraWebNavigator
 
 		public static string GetString( CultureInfo culture, string name, params object[] args )
 		{
-			SR resources = SR.GetLoader();
+			SR instance = SR.GetLoader();
 			
-			if( resources == null )
+			if( instance == null )
 				return null;
 
 			// A null culture makes the ResourceManager use the current UI culture.
-			String s = resources.resources.GetString( name, culture );
+			String s = instance.resources.GetString( name, culture );
 
 			// A missing key falls back to the key itself, so designers show the raw resource name
 			// rather than nothing.

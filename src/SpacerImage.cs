@@ -113,7 +113,7 @@ namespace Infragistics.WebUI.UltraWebNavigator
 			// An empty Unit writes no width style at all, leaving the browser's own sizing in
 			// effect.
 			if ( !width.IsEmpty )
-				writer.AddStyleAttribute( "width", this.Width.ToString() );
+				writer.AddStyleAttribute( "width", width.ToString() );
 		}
 	}
 }
